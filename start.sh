@@ -1,0 +1,12 @@
+#!/bin/bash
+# Builds DorvaDor, starts the stand-ins of stubs/ and runs the program under the display
+# (on a machine without one: xvfb-run -a ./start.sh). The stand-ins stop when the program ends.
+set -e
+cd "$(dirname "$0")"
+dotnet build DorvaDor.slnx
+# The web service stand-in prints on this console the SMS it would send (the OTPs).
+(cd stubs/WebService/bin/Debug/net48 && exec mono WebService.exe) &
+trap 'kill $(jobs -p) 2>/dev/null' EXIT
+sleep 2
+cd 001_DorvaDor/src/bin/Debug/net48
+MONO_IOMAP=all mono DorvaDor.exe
