@@ -4,9 +4,12 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build DorvaDor.slnx
+gcc -shared -fPIC -o stubs/Scale/libptyserial.so stubs/Scale/ptyserial.c -ldl
 # The web service stand-in prints on this console the SMS it would send (the OTPs).
 (cd stubs/WebService/bin/Debug/net48 && exec mono WebService.exe) &
+# The scale: its port is linked as COM1 where the program runs; stubs/Scale/weigh.sh puts a weight on.
+python3 stubs/Scale/scale.py &
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 sleep 2
 cd 001_DorvaDor/src/bin/Debug/net48
-MONO_IOMAP=all mono DorvaDor.exe
+LD_PRELOAD="$OLDPWD/stubs/Scale/libptyserial.so" MONO_IOMAP=all mono DorvaDor.exe

@@ -41,11 +41,24 @@ namespace DorvaDor
             return true;
         }
 
+        /// <summary>
+        /// A screen may close itself while it loads, as the eTP screen does when the scale can't be
+        /// reached. Windows then shows nothing; Mono refuses to show the closed form.
+        /// </summary>
+        private static void Open(Form screen)
+        {
+            try
+            {
+                screen.Show();
+            }
+            catch (ObjectDisposedException) { }
+        }
+
         private void btn_vehicleregistration_Click(object sender, EventArgs e)
         {
             if (Login())
             {
-                new frmVehicleRegistration().Show();
+                Open(new frmVehicleRegistration());
             }
         }
 
@@ -53,7 +66,7 @@ namespace DorvaDor
         {
             if (Login())
             {
-                new frmInvoiceGeneration().Show();
+                Open(new frmInvoiceGeneration());
             }
         }
     }
