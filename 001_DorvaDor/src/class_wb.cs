@@ -159,7 +159,7 @@ public class class_wb
                         }
 
                         // The key parameter is appended only when a key is configured.
-                        url = string.IsNullOrEmpty(distancemartrixKey) ? "https://maps.googleapis.com/maps/api/distancematrix/json?origins=" + SourceLatitudeSN + "," + SourceLangtitudeSN + "&destinations=" + DestiLatitude + "," + DestiLongitude + "&mode=driving&language=en" : "https://maps.googleapis.com/maps/api/distancematrix/json?origins=" + SourceLatitudeSN + "," + SourceLangtitudeSN + "&destinations=" + DestiLatitude + "," + DestiLongitude + "&mode=driving&language=en&key=" + distancemartrixKey;
+                        url = string.IsNullOrEmpty(distancemartrixKey) ? System.Configuration.ConfigurationManager.AppSettings["DistanceMatrixURL"] + "?origins=" + SourceLatitudeSN + "," + SourceLangtitudeSN + "&destinations=" + DestiLatitude + "," + DestiLongitude + "&mode=driving&language=en" : System.Configuration.ConfigurationManager.AppSettings["DistanceMatrixURL"] + "?origins=" + SourceLatitudeSN + "," + SourceLangtitudeSN + "&destinations=" + DestiLatitude + "," + DestiLongitude + "&mode=driving&language=en&key=" + distancemartrixKey;
 
 
                         //Web Request        
@@ -179,6 +179,7 @@ public class class_wb
 
                         var stream = new StreamReader(response.GetResponseStream());
                         string finalPlottxt = stream.ReadToEnd();
+                        response.Close();
                         JavaScriptSerializer serialize = new JavaScriptSerializer();
 
                         ClassDistance deserialize = serialize.Deserialize<ClassDistance>(finalPlottxt);

@@ -47,7 +47,7 @@ namespace ReportSolution
                 g.DrawString(p.ReprintText, bold, Brushes.Black, x, y + 48);
                 if (qrImage != null)
                 {
-                    g.DrawImage(qrImage, e.MarginBounds.Right - 140, y, 140, 140);
+                    g.DrawImage(qrImage, e.MarginBounds.Right - 120, y, 120, 120);
                 }
                 y += 150;
                 string[,] rows = {
@@ -74,6 +74,8 @@ namespace ReportSolution
         {
             try
             {
+                // The preview leaves its own controller on the document, which prints to the screen.
+                printDocument1.PrintController = new StandardPrintController();
                 printDocument1.Print();
             }
             catch (Exception ex)

@@ -43,8 +43,8 @@ namespace WebService
         }
 
         /// <summary>
-        /// A stored upload at any address ending in Uploads/folder/name (letters' case aside), or a
-        /// web method posted to .../name.
+        /// A stored upload at any address ending in Uploads/folder/name (letters' case aside), the
+        /// distance service at .../distancematrix/json, or a web method posted to .../name.
         /// </summary>
         static void Answer(Service service, HttpListenerContext context)
         {
@@ -56,6 +56,10 @@ namespace WebService
             if (file != null)
             {
                 body = File.ReadAllBytes(file);
+            }
+            else if (path.EndsWith("/distancematrix/json"))
+            {
+                body = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(Service.Distance(context.Request.QueryString)));
             }
             else if (context.Request.HttpMethod == "POST" && method != null && method.ReturnType == typeof(object))
             {

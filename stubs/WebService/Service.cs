@@ -20,6 +20,18 @@ namespace WebService
         public Service(JObject seed)
         {
             db = seed;
+            // A seed permit given as issued some hours ago takes its validity from the rule of a new one.
+            foreach (JObject permit in Rows("permits").Where(p => p["IssuedHoursAgo"] != null))
+            {
+                permit["ValidityFrom"] = DateTime.Now.AddHours(-(double)permit["IssuedHoursAgo"]);
+                permit["ValidityUpto"] = ValidUpto((DateTime)permit["ValidityFrom"], (int)permit["Distance"]);
+            }
+        }
+
+        /// <summary>A permit is valid for an hour per 25 km of its distance, two hours at least.</summary>
+        static DateTime ValidUpto(DateTime from, int distance)
+        {
+            return from.AddHours(Math.Max(2, Math.Ceiling(distance / 25.0)));
         }
 
         IEnumerable<JObject> Rows(string table)

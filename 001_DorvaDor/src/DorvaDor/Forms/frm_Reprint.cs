@@ -31,8 +31,10 @@ namespace DorvaDor.Forms
                 MessageBox.Show(response.data1[0].ReprintMessage);
                 return;
             }
-            // The eTP screen that opened this form prints it; reprints reuse the uploaded QR image.
-            Application.OpenForms.OfType<frmInvoiceGeneration>().First().print_etp(DataAccess.UserId.ToString(), PlotId.ToString(), txt_barcode.Text.Trim(), txt_vehicleno.Text.Trim());
+            // The eTP screen that opened this form, the last one opened, prints it; reprints reuse the
+            // uploaded QR image.
+            Application.OpenForms.OfType<frmInvoiceGeneration>().Last().print_etp(DataAccess.UserId.ToString(), PlotId.ToString(), txt_barcode.Text.Trim(), txt_vehicleno.Text.Trim());
+            this.Close();
         }
     }
 }
