@@ -124,7 +124,7 @@ namespace DorvaDor.Tests
                 }
                 else
                 {
-                    Seen.Add(dialog.Name + ": " + string.Join(" ", Ui.All(dialog).OfType<Label>().Select(l => l.Text)));
+                    Seen.Add(dialog.Name + ": " + string.Join(" ", Ui.All(dialog).OfType<Label>().OrderBy(l => l.Top).ThenBy(l => l.Left).Select(l => l.Text)));
                     dialog.Tag = "seen";
                     dialog.BeginInvoke(Handle, dialog);
                 }
