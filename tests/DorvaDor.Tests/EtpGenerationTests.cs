@@ -162,6 +162,10 @@ namespace DorvaDor.Tests
             {
                 frmInvoiceGeneration form = Open();
                 Combo(form, "cmbplotname").SelectedIndex = 1;
+                // A full plate box hands the focus on.
+                Ui.Get<TextBox>(form, "txt_state").Focus();
+                Ui.Get<TextBox>(form, "txt_state").Text = "MH";
+                Assert.True(Ui.Get<TextBox>(form, "txt_dist").Focused);
                 LookUp(form, "MH12ZZ9999");
                 Assert.Equal("Vehicle Not Registered..!", Ui.Message(form));
                 // The message blinks between red and black.
