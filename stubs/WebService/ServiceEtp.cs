@@ -42,16 +42,22 @@ namespace WebService
             return Choices("Id", "MaterialName", Rows("materials").Where(m => (string)m["PlotId"] == f["PlotId"]));
         }
 
-        /// <summary>The first weighing of this Id that waits for its second weighing, or null.</summary>
+        /// <summary>A first weighing that waits for its second weighing.</summary>
+        static bool IsOpen(JObject weighing)
+        {
+            return (int)weighing["TransactionType"] == 1 && !(bool)weighing["IsTransactionCompleted"] && !(bool)weighing["IsDeleted"];
+        }
+
+        /// <summary>The open first weighing of this Id, or null.</summary>
         JObject OpenWeighing(string id)
         {
-            return Rows("weighings").FirstOrDefault(w => (string)w["Id"] == id && (int)w["TransactionType"] == 1 && !(bool)w["IsTransactionCompleted"] && !(bool)w["IsDeleted"]);
+            return Rows("weighings").FirstOrDefault(w => (string)w["Id"] == id && IsOpen(w));
         }
 
         /// <summary>The open, undeleted first weighing of this plot, vehicle and crusher.</summary>
         public object check_lasttransacion_crusher_1_0(NameValueCollection f)
         {
-            return new { data1 = Rows("weighings").Where(w => (string)w["PlotId"] == f["PlotId"] && (string)w["VehicleId"] == f["VehicleId"] && (string)w["CrusherId"] == f["CrusherId"] && OpenWeighing((string)w["Id"]) != null) };
+            return new { data1 = Rows("weighings").Where(w => (string)w["PlotId"] == f["PlotId"] && (string)w["VehicleId"] == f["VehicleId"] && (string)w["CrusherId"] == f["CrusherId"] && IsOpen(w)) };
         }
 
         /// <summary>Id 0 saves a weighing; another Id completes that open first weighing.</summary>

@@ -57,7 +57,7 @@ namespace DorvaDor.Tests
             File.WriteAllText("SCALE", "+" + kg.ToString("000000") + "\r\n");
         }
 
-        /// <summary>The first line the stand-in printed that matches pattern, waiting up to 10 s.</summary>
+        /// <summary>The last line the stand-in printed that matches pattern, waiting up to 10 s for one.</summary>
         public string Printed(string pattern)
         {
             for (int i = 0; i < 500; i++)
