@@ -1,9 +1,9 @@
 // Stand-in for the department's web service (an ASMX service answering JSON) and for the route
 // distance service that class_wb asks, neither of which can be had here. It listens on this
 // machine, keeps its data in memory (seeded from seed.json beside it, then what the program saves),
-// stores uploaded files under Uploads/ in its working folder and serves them back, and computes
-// every answer from that data and the request. No SMS gateway can be had: the messages it would
-// send are printed on its console.
+// stores uploaded files under Uploads/ in its working folder (emptied at its start, as its data
+// starts afresh) and serves them back, and computes every answer from that data and the request.
+// No SMS gateway can be had: the messages it would send are printed on its console.
 using System;
 using System.Collections.Specialized;
 using System.IO;
@@ -22,6 +22,7 @@ namespace WebService
         {
             string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8765/";
             Service service = new Service(JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json"))));
+            if (Directory.Exists("Uploads")) Directory.Delete("Uploads", true);
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(prefix);
             listener.Start();
