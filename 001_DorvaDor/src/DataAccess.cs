@@ -29,7 +29,7 @@ public static class DataAccess
     {
         try
         {
-            String strconnStr = "Server=203.0.113.10;Database=SampleDb; User ID=app_user; Password=YOUR_PASSWORD";
+            String strconnStr = System.Configuration.ConfigurationManager.ConnectionStrings["Tourcon"].ConnectionString;
             return strconnStr;
         }
         catch
