@@ -176,6 +176,12 @@ namespace DorvaDor.Tests
                 LookUp(form, "MH14EF0099");
                 Assert.Equal(new[] { "Vehicle Not Registered..!", "Vehicle is not verified..!" }, dialogs.Seen);
                 Assert.False(Ui.Get<Button>(form, "btn_submit").Enabled);
+
+                // What was typed in the new format goes when the old one is chosen.
+                Ui.Click("btn_clear", form);
+                Ui.Get<TextBox>(form, "txt_state").Text = "MH";
+                LookUp(form, "MHQ0777");
+                Assert.Equal("3", Text(form, "lbl_vehicle_id"));
                 form.Close();
             }
         }

@@ -88,6 +88,9 @@ namespace DorvaDor.Tests
                 Assert.True(Ui.Get<Button>(form, "btn_sendotp").Enabled);
                 Ui.Click("btn_clear", form);
 
+                // What was typed in the new format goes when the old one is chosen.
+                Ui.Get<TextBox>(form, "txt_state").Text = "MH";
+                Ui.Get<TextBox>(form, "txt_dist").Text = "12";
                 Ui.Get<RadioButton>(form, "rbn_oldformat").Checked = true;
                 Ui.Get<TextBox>(form, "txt_oldseries").Text = "MHQ";
                 Ui.Get<TextBox>(form, "txt_oldnumber").Text = "0777";

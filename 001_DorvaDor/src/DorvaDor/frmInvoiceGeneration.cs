@@ -64,6 +64,9 @@ namespace DorvaDor
 
                 txt_oldnumber.Visible = true;
                 txt_oldseries.Visible = true;
+
+                // The hidden boxes are emptied: the search and the permit send all six.
+                txt_state.Text = ""; txt_dist.Text = ""; txt_series.Text = ""; txt_number.Text = "";
             }
             else
             {
@@ -74,6 +77,8 @@ namespace DorvaDor
 
                 txt_oldnumber.Visible = false;
                 txt_oldseries.Visible = false;
+
+                txt_oldnumber.Text = ""; txt_oldseries.Text = "";
             }
         }
 

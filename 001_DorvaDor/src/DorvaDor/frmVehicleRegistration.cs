@@ -37,6 +37,8 @@ namespace DorvaDor
                 txt_oldnumber.Visible = true;
                 txt_oldseries.Visible = true;
 
+                txt_state.Text="";
+                txt_dist.Text="";
                 txt_series.Text="";
                 txt_number.Text="";            
                
