@@ -566,6 +566,7 @@ namespace DorvaDor
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show("Vehicle Saved But Unable To Save Its Images..! " + ex.Message);
                     }
                     // The OTP is optional at first save. Without it the vehicle is stored
                     // unverified and appears in the list below, where it can be verified later.
