@@ -1010,7 +1010,7 @@ namespace DorvaDor
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
 
             }
             img_loading2.Visible = false;
