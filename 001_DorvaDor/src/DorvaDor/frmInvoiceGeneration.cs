@@ -462,6 +462,7 @@ namespace DorvaDor
                     Application.DoEvents();
                     btn_submit.Enabled = false;
                     img_loading.Visible = false;
+                    btn_vehiclesearch.Enabled = true; pnl_numberformat.Enabled = true;
                     MessageBox.Show("Vehicle is not verified..!"); lbl_message.Text = "Vehicle is not verified..!";
                     if (rbn_newformat.Checked == true){ txt_state.Focus();}else{ txt_oldseries.Focus();}
                     return;
@@ -497,6 +498,7 @@ namespace DorvaDor
                     btn_submit.Enabled = false;
                     img_loading.Visible = false;
                     btn_vehiclesearch.Enabled = true;
+                    pnl_numberformat.Enabled = true;
                     txt_state.ReadOnly = false; txt_dist.ReadOnly = false; txt_series.ReadOnly = false;
                     txt_number.ReadOnly = false; txt_oldnumber.ReadOnly = false; txt_oldseries.ReadOnly = false;
                     MessageBox.Show("Vehicle Not Registered..!"); lbl_message.Text = "Vehicle Not Registered..!";
@@ -509,6 +511,7 @@ namespace DorvaDor
                 Application.DoEvents();
                 btn_submit.Enabled = false;
                 img_loading.Visible = false;
+                btn_vehiclesearch.Enabled = true; pnl_numberformat.Enabled = true;
                 MessageBox.Show("Vehicle Not Registered..!"); lbl_message.Text = "Vehicle Not Registered..!";
                 if (rbn_newformat.Checked == true) {txt_state.Focus(); } else {txt_oldseries.Focus(); }
                 return;
