@@ -1005,6 +1005,14 @@ namespace DorvaDor
                             );
                         Application.DoEvents();
                         img_loading_submit.Visible = false;
+                        // No row back means the first weighing was not completed; the permit stays
+                        // issued and is shown in the message.
+                        if (response.data1.Count == 0)
+                        {
+                            lbl_message.Text = "Error On Saving Second Transaction. " + lbl_message.Text;
+                            MessageBox.Show(lbl_message.Text);
+                            return;
+                        }
                         pnl_barcode.Enabled = false;
                         pnl_destination.Enabled = false;
                         pnl_consumner.Enabled = false;
