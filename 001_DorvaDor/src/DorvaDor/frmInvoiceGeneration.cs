@@ -1157,8 +1157,8 @@ namespace DorvaDor
                         // PrimaryUnitId falls back to 1 when the setting is missing or unreadable.
                         ds_material = dbsvr.get_materialassignedtoplot_crusher(Convert.ToInt64(cmbplotname.SelectedValue.ToString()), Convert.ToInt32( PrimaryUnitId));
                     cmb_mineraltype.DataSource = ds_material.data1;
-                    // Both branches select the first real mineral; only whether the operator may
-                    // change it differs.
+                    // Both branches select the first real mineral, if the plot has one; only whether
+                    // the operator may change it differs.
                     if (cmb_mineraltype.Items.Count == 2)
                     {
                         cmb_mineraltype.SelectedIndex = 1;
@@ -1166,7 +1166,7 @@ namespace DorvaDor
                     }
                     else
                     {
-                        cmb_mineraltype.SelectedIndex = 1;
+                        cmb_mineraltype.SelectedIndex = Math.Min(1, cmb_mineraltype.Items.Count - 1);
                         cmb_mineraltype.Enabled = true;
                     }
                 }
