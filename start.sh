@@ -11,5 +11,5 @@ gcc -shared -fPIC -o stubs/Scale/libptyserial.so stubs/Scale/ptyserial.c -ldl
 python3 stubs/Scale/scale.py &
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 sleep 2
-cd 001_DorvaDor/src/bin/Debug/net48
+cd DorvaDor/bin/Debug/net48
 LD_PRELOAD="$OLDPWD/stubs/Scale/libptyserial.so" MONO_IOMAP=all mono DorvaDor.exe

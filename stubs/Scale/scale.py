@@ -12,7 +12,7 @@ Usage: scale.py [FOLDER]
 """
 import fcntl, os, select, signal, struct, sys, termios, tty
 
-folder = sys.argv[1] if len(sys.argv) > 1 else os.path.join(os.path.dirname(os.path.abspath(__file__)), "../../001_DorvaDor/src/bin/Debug/net48")
+folder = sys.argv[1] if len(sys.argv) > 1 else os.path.join(os.path.dirname(os.path.abspath(__file__)), "../../DorvaDor/bin/Debug/net48")
 port, scale = os.path.join(folder, "COM1"), os.path.join(folder, "SCALE")
 master, slave = os.openpty()
 tty.setraw(slave)
