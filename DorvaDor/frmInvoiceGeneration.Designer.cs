@@ -968,7 +968,7 @@ namespace DorvaDor
             this.pnl_vehicleinfo.Name = "pnl_vehicleinfo";
             this.pnl_vehicleinfo.Size = new System.Drawing.Size(733, 154);
             this.pnl_vehicleinfo.TabIndex = 0;
-            this.pnl_vehicleinfo.Paint += new System.Windows.Forms.PaintEventHandler(this.pnl_minaral_Paint);
+            this.pnl_vehicleinfo.Paint += new System.Windows.Forms.PaintEventHandler(this.pnl_vehicleinfo_Paint);
             // 
             // lbl_vehicletype
             // 
@@ -1502,8 +1502,8 @@ namespace DorvaDor
             this.Text = "eTP Generation";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInvoiceGeneration_FormClosing);
-            this.Load += new System.EventHandler(this.frmVehicleRegistration_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Test_KeyDown);
+            this.Load += new System.EventHandler(this.frmInvoiceGeneration_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmInvoiceGeneration_KeyDown);
             this.panel5.ResumeLayout(false);
             this.panel5.PerformLayout();
             this.pnl_numberformat.ResumeLayout(false);

@@ -143,7 +143,7 @@ namespace DorvaDor
         /// QRCode/ whose path contains ".png". These are left from earlier prints. Errors such as a
         /// missing QRCode folder are swallowed.
         /// </summary>
-        private void frmVehicleRegistration_Load(object sender, EventArgs e)
+        private void frmInvoiceGeneration_Load(object sender, EventArgs e)
         {
             try
             {
@@ -339,7 +339,7 @@ namespace DorvaDor
             tmp.BackColor = Color.FromArgb(192, 192, 255);
         }
 
-        private void Test_KeyDown(object sender, KeyEventArgs e)
+        private void frmInvoiceGeneration_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview lets the form see these keys first: Enter moves to the next control and
             // Escape to the previous one.
@@ -1302,7 +1302,7 @@ namespace DorvaDor
             ControlPaint.DrawBorder(e.Graphics, pnl_barcode.ClientRectangle, Color.FromArgb(112, 182, 255), ButtonBorderStyle.Solid);
         }
 
-        private void pnl_minaral_Paint(object sender, PaintEventArgs e)
+        private void pnl_vehicleinfo_Paint(object sender, PaintEventArgs e)
         {
             ControlPaint.DrawBorder(e.Graphics, pnl_vehicleinfo.ClientRectangle, Color.FromArgb(112, 182, 255), ButtonBorderStyle.Solid);
         }

@@ -159,7 +159,7 @@ namespace DorvaDor
             this.grd_unverifiedlist.Size = new System.Drawing.Size(521, 477);
             this.grd_unverifiedlist.TabIndex = 7;
             this.grd_unverifiedlist.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.grd_unverifiedlist_DataBindingComplete);
-            this.grd_unverifiedlist.Paint += new System.Windows.Forms.PaintEventHandler(this.dataGridView1_Paint);
+            this.grd_unverifiedlist.Paint += new System.Windows.Forms.PaintEventHandler(this.grd_unverifiedlist_Paint);
             this.grd_unverifiedlist.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.grd_unverifiedlist_MouseDoubleClick);
             // 
             // CId
@@ -467,7 +467,7 @@ namespace DorvaDor
             this.panel5.Name = "panel5";
             this.panel5.Size = new System.Drawing.Size(500, 1);
             this.panel5.TabIndex = 17;
-            this.panel5.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint_1);
+            this.panel5.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint);
             // 
             // panel3
             // 
@@ -476,7 +476,7 @@ namespace DorvaDor
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(500, 1);
             this.panel3.TabIndex = 17;
-            this.panel3.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint_1);
+            this.panel3.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint);
             // 
             // label20
             // 
@@ -677,7 +677,7 @@ namespace DorvaDor
             this.pnl_images.Name = "pnl_images";
             this.pnl_images.Size = new System.Drawing.Size(472, 114);
             this.pnl_images.TabIndex = 19;
-            this.pnl_images.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint);
+            this.pnl_images.Paint += new System.Windows.Forms.PaintEventHandler(this.pnl_images_Paint);
             // 
             // img_2
             // 
@@ -1010,7 +1010,7 @@ namespace DorvaDor
             this.Text = "Vehicle Registration";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.frmVehicleRegistration_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Test_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmVehicleRegistration_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.grd_unverifiedlist)).EndInit();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();

@@ -350,7 +350,7 @@ namespace DorvaDor
             ComboBox txt = sender as ComboBox;
             txt.BackColor = Color.FromArgb(192, 192, 255);
         }
-        private void Test_KeyDown(object sender, KeyEventArgs e)
+        private void frmVehicleRegistration_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
@@ -672,7 +672,7 @@ namespace DorvaDor
             }
         }
 
-        private void panel3_Paint(object sender, PaintEventArgs e)
+        private void pnl_images_Paint(object sender, PaintEventArgs e)
         {
             System.Windows.Forms.ControlPaint.DrawBorder(e.Graphics, this.pnl_images.ClientRectangle, Color.FromArgb(112, 182, 255), System.Windows.Forms.ButtonBorderStyle.Solid);
         }
@@ -682,7 +682,7 @@ namespace DorvaDor
             System.Windows.Forms.ControlPaint.DrawBorder(e.Graphics, this.panel2.ClientRectangle, Color.FromArgb(112, 182, 255), System.Windows.Forms.ButtonBorderStyle.Solid);
         }
 
-        private void dataGridView1_Paint(object sender, PaintEventArgs e)
+        private void grd_unverifiedlist_Paint(object sender, PaintEventArgs e)
         {
             System.Windows.Forms.ControlPaint.DrawBorder(e.Graphics, this.grd_unverifiedlist.ClientRectangle, Color.FromArgb(112, 182, 255), System.Windows.Forms.ButtonBorderStyle.Solid);
         }
@@ -1131,7 +1131,7 @@ namespace DorvaDor
             }
         }
 
-        private void panel3_Paint_1(object sender, PaintEventArgs e) {
+        private void panel3_Paint(object sender, PaintEventArgs e) {
             System.Windows.Forms.ControlPaint.DrawBorder(e.Graphics, this.grd_unverifiedlist.ClientRectangle, Color.FromArgb(112, 182, 255), System.Windows.Forms.ButtonBorderStyle.Solid);
         }
 
