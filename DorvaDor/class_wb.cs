@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
-using SendSMS;
 
 using SandInvoices;
 /// <summary>
@@ -65,11 +64,6 @@ public class class_wb
     {
         ClasseTPResponse res = new ClasseTPResponse();
         ClassinvalideTPResponse reser = new ClassinvalideTPResponse();
-        Plot plot = new Plot();
-        string mobileNo = "";
-        string About = "";
-        DataTable dtsms = new DataTable();
-        string strJSONSMS = "";
         double SourceLatitudeD = 0;
         double SourceLangtitudeD = 0;
         double DistiLatitudeD = 0;
@@ -85,15 +79,10 @@ public class class_wb
         double SourceLangtitudeDDefault = 0;
         string SourceLatitudeSN = "";
         string SourceLangtitudeSN = "";
-        sms smsobj = new sms();
-        DataSet dsResult = new DataSet();
         // This runs outside the try. A non-numeric setting throws to the caller. A null setting
         // converts to 0, which then refuses every positive distance.
         double DistanceMaxCensus = Convert.ToDouble(DataAccess.DistanceMaxCensus);
 
-        DataTable Result = new DataTable { TableName = "dtMessage" };
-        Result.Columns.Add("IsSuccess");
-        Result.Columns.Add("InvalidMessage");
         string url = "";
         String distancemartrixKey = DataAccess.distanceMatrix_APIKey;
         try
@@ -260,7 +249,7 @@ public class class_wb
             reser.data1.Add(objInvalideTPResponse);
             return reser;
         }
-        catch (Exception e)
+        catch (Exception)
         {
             var objInvalideTPResponse = new ClassinvalideTPResponse1();
             objInvalideTPResponse.InvalidMessage = "Error On Generation of Invoice. Please Contact to " + DataAccess.CallCenterNo + " for eTP generation";

@@ -777,7 +777,7 @@ namespace DorvaDor
                             // swap out. If the key is missing, nothing is replaced.
                             remove = ar.GetValue("remove", typeof(string)).ToString();
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
                             remove = "";
                         }
@@ -804,7 +804,7 @@ namespace DorvaDor
                             }
                         }
                     }
-                    catch(Exception ex)
+                    catch(Exception)
                     {
                         
                     }
