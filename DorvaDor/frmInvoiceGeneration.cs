@@ -833,12 +833,12 @@ namespace DorvaDor
             // clear. For example "MH" + "12" + "AB" + "1234" gives "MH12AB1234" once spaces are
             // removed.
             string Vehicle = txt_state.Text + txt_dist.Text + txt_series.Text + txt_number.Text + txt_oldseries.Text + txt_oldnumber.Text;
-            class_wb response_2 = new class_wb();
+            class_wb wb = new class_wb();
                        
             // In Town mode the taluka combo holds census entries, so the town id goes in the first
             // place slot and 0 in the second. In Village mode these hold the village id and the
             // taluka id. Net weight is divided by 1000: 15250 becomes 15.25.
-            object response_1 = response_2.Generate_eTP_Crusher_1_0(
+            object response = wb.Generate_eTP_Crusher_1_0(
                 Vehicle.Replace(" ", ""),
                 "2",
                 txt_liftingqty.Text,
@@ -873,15 +873,15 @@ namespace DorvaDor
             {
                 // The service returns either a valid or an invalid response type; a null from the
                 // first cast selects the invalid shape.
-                objvalideres = response_1 as ClasseTPResponse;
+                objvalideres = response as ClasseTPResponse;
                 if(objvalideres==null)
                 {
-                    objres = response_1 as ClassinvalideTPResponse;
+                    objres = response as ClassinvalideTPResponse;
                 }
             }
             catch (Exception) 
             {
-                objres = response_1 as ClassinvalideTPResponse;
+                objres = response as ClassinvalideTPResponse;
             }
             
             if (objvalideres != null)
@@ -1364,14 +1364,14 @@ namespace DorvaDor
             obj_p.ReprintText = "";
             obj_p.PrintDate = "Print Date : " + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt");
             obj_p.WeightBridgeName = DataAccess.WeighBridgeName;
-            string nmm = response.data1[0].QRCode_Data;
+            string qrData = response.data1[0].QRCode_Data;
            
             // The QR image is drawn locally and uploaded only if the server does not have it yet.
             // Reprints reuse the uploaded image.
             if (!dbsvr.Check_QR_Exists(ConfigurationManager.AppSettings["WebURL_withoutasmx"].ToString() + "Uploads/qrcode/" + response.data1[0].InvoiceNo.ToString() + ".png"))
             {
                 OnBarcode.Barcode.QRCode qrcode = new OnBarcode.Barcode.QRCode();
-                qrcode.Data = nmm;
+                qrcode.Data = qrData;
                 // The local file is named after the eTP number and is deleted the next time the
                 // form loads.
                 qrcode.drawBarcode(AppDomain.CurrentDomain.BaseDirectory + "QRCode/" + obj_p.eTPNo + ".png");
@@ -1557,7 +1557,6 @@ namespace DorvaDor
                     // Keeps only tab, CR, LF and printable ASCII from space to '~'. Any other byte
                     // from the scale is dropped before splitting.
                     text = System.Text.RegularExpressions.Regex.Replace(text, @"[^\t\r\n -~]", "");//Remove Special Symols.
-                    string Original = text;
                     string tmp = text;
 
                     // Line breaks become '*' and CR is removed, so with a SplitChar of '*' every
@@ -1565,46 +1564,45 @@ namespace DorvaDor
                     tmp = tmp.Replace("\n", "*");
                     tmp = tmp.Replace("\r", "");
 
-                    List<string> lst1 = ConfigurationManager.AppSettings["ReplaceChar"].ToString().Split(',').ToList();
-                    foreach (String tmp_1 in lst1)
+                    List<string> replaceChars = ConfigurationManager.AppSettings["ReplaceChar"].ToString().Split(',').ToList();
+                    foreach (String replaceChar in replaceChars)
                     {
                         // Empty entries, such as those left by a trailing comma in ReplaceChar,
                         // are skipped; every other entry is removed literally.
-                        if (tmp_1 != "")
+                        if (replaceChar != "")
                         {
-                            String tmp_33 = tmp_1.Replace("\\", "\\");
-                            tmp = tmp.Replace(tmp_33, "");
+                            tmp = tmp.Replace(replaceChar, "");
                         }
                     }
 
                     // SplitChar must be exactly one character; Convert.ToChar throws on a longer
                     // or empty setting, which the outer catch reports.
-                    List<string> s = tmp.Split(Convert.ToChar(ConfigurationManager.AppSettings["SplitChar"].ToString())).ToList();
-                    string final_data__1 = "";
-                    s = s.Where(p => p != "").ToList();
-                    foreach (string dd in s)
+                    List<string> segments = tmp.Split(Convert.ToChar(ConfigurationManager.AppSettings["SplitChar"].ToString())).ToList();
+                    string reading = "";
+                    segments = segments.Where(p => p != "").ToList();
+                    foreach (string segment in segments)
                     {
                         // A positive WeightStringLenght accepts only segments of exactly that
                         // length. Zero or less accepts every non-empty segment. Either way the
                         // last accepted segment wins, being the newest reading in the frame.
                         if (int.Parse(ConfigurationManager.AppSettings["WeightStringLenght"].ToString()) > 0)
                         {
-                            if (dd.Length == int.Parse(ConfigurationManager.AppSettings["WeightStringLenght"].ToString()))
+                            if (segment.Length == int.Parse(ConfigurationManager.AppSettings["WeightStringLenght"].ToString()))
                             {
-                                final_data__1 = dd;
+                                reading = segment;
                             }
                         }
                         else
                         {
-                            final_data__1 = dd;
+                            reading = segment;
                         }
                     }
                     try
                     {
-                        // If no segment was accepted, final_data__1 is empty and Parse throws;
+                        // If no segment was accepted, reading is empty and Parse throws;
                         // Weight then keeps its previous value. Example with DevidedBy 10 and
                         // RoundOff 1: "0123455" gives 12345.5.
-                        Weight = decimal.Parse(final_data__1) / decimal.Parse(ConfigurationManager.AppSettings["DevidedBy"].ToString());
+                        Weight = decimal.Parse(reading) / decimal.Parse(ConfigurationManager.AppSettings["DevidedBy"].ToString());
                         Weight = Math.Round(Weight, int.Parse(ConfigurationManager.AppSettings["RoundOff"].ToString()));
                     }
                     catch (Exception) { }
