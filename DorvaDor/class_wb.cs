@@ -179,7 +179,7 @@ public class class_wb
                         {
                             // There is one origin and one destination, so the answer is the single
                             // element rows[0].elements[0]; value is in metres.
-                            int GDistance = deserialize.rows[0].elements[0].distance == null ? 0 : Convert.ToInt32(deserialize.rows[0].elements[0].distance.value.ToString());
+                            int GDistance = deserialize.rows[0].elements[0].distance == null ? 0 : deserialize.rows[0].elements[0].distance.value;
 
 
                             // Converts metres to whole kilometres, rounding up only when the

@@ -94,38 +94,37 @@ namespace DorvaDor
             // Untagged boxes accept any key.
             if (tmp.Tag == null) { return; }
             type = tmp.Tag.ToString();
-            if (tmp.Name == "txt_number" && e.KeyChar == (char)13)
+            if (tmp.Name == "txt_number" && e.KeyChar == (char)Keys.Return)
             {
                 btn_vehiclesearch_Click(null, null);
             }
-            else if (tmp.Name == "txt_oldnumber" && e.KeyChar == (char)13)
+            else if (tmp.Name == "txt_oldnumber" && e.KeyChar == (char)Keys.Return)
             {
                 btn_vehiclesearch_Click(null, null);
             }
             else if (type == "string")
             {
-                if (e.KeyChar != 8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
-                    if (Char.IsDigit((char)e.KeyChar) || e.KeyChar == 8)
+                    if (Char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back)
                         e.Handled = true;
                 }
             }
             else if (type == "number")
             {
-                if (e.KeyChar != 8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
-                    if (!Char.IsDigit((char)e.KeyChar))
+                    if (!Char.IsDigit(e.KeyChar))
                         e.Handled = true;
                 }
             }
             else if (type == "decimal")
             {
-                if (!Char.IsDigit((char)e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.')
+                if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '.')
                 {
                     e.Handled = true;
                 }
-                TextBox txt = (sender as TextBox);
-                if (e.KeyChar == '.' && txt.Text.Contains("."))
+                if (e.KeyChar == '.' && tmp.Text.Contains("."))
                 {
                     e.Handled = true;
                 }
@@ -651,7 +650,7 @@ namespace DorvaDor
                 CensusResponse Cen = new CensusResponse();
                 // The last argument is true in Town mode, so census returns towns rather than
                 // villages.
-                Cen = dbsvr.get_tblCensus_crusher((cmb_district.SelectedValue != null ? Convert.ToInt32(cmb_district.SelectedValue) : 0), (cmb_taluka.SelectedValue != null ? Convert.ToInt32(cmb_taluka.SelectedValue) : 0), (rbn_City.Checked ? 1 : 0) == 1);
+                Cen = dbsvr.get_tblCensus_crusher((cmb_district.SelectedValue != null ? Convert.ToInt32(cmb_district.SelectedValue) : 0), (cmb_taluka.SelectedValue != null ? Convert.ToInt32(cmb_taluka.SelectedValue) : 0), rbn_City.Checked);
                 if (rbn_Village.Checked)
                 {
                     cmb_village.DataSource = Cen.data1;

@@ -73,33 +73,32 @@ namespace DorvaDor
             //check type allow only alphabets
             if (type == "string")
             {
-                if (!(e.KeyChar == 8))
+                if (!(e.KeyChar == (char)Keys.Back))
                 {
                     if (Char.IsDigit(e.KeyChar)) 
-                        e.Handled = true;//unicode 8 is backspace
-                    if (e.KeyChar == 8) 
-                        e.Handled = true;//unicode 8 is backspace
+                        e.Handled = true;
+                    if (e.KeyChar == (char)Keys.Back) 
+                        e.Handled = true;
                 }
             }
             else if (type == "number")
             {
-                // Number boxes accept digits and backspace (8) only.
-                if (!(e.KeyChar == 8))//unicode 8 is backspace
+                // Number boxes accept digits and backspace only.
+                if (!(e.KeyChar == (char)Keys.Back))
                     if (!Char.IsDigit(e.KeyChar))
                         e.Handled = true;
             }
             else if (type == "decimal")
             {
-                if (!(Char.IsDigit(e.KeyChar) || e.KeyChar == 8 || e.KeyChar == 46))
+                if (!(Char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back || e.KeyChar == '.'))
                 {
-                    e.Handled = true;//unicode 8 is backspace
+                    e.Handled = true;
                 }
-                TextBox t = sender as TextBox;
-                // Only one decimal point (46) is allowed; a second one is rejected while the text
+                // Only one decimal point is allowed; a second one is rejected while the text
                 // already contains a point.
-                if (e.KeyChar == 46)
+                if (e.KeyChar == '.')
                 {
-                    if (t.Text.Contains("."))
+                    if (txt.Text.Contains("."))
                     {
                         e.Handled = true;
                     }
