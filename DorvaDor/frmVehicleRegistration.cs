@@ -330,15 +330,15 @@ namespace DorvaDor
 
         private void cmb_type_Leave(object sender, EventArgs e)
         {
-            ComboBox txt = sender as ComboBox;
-            txt.Tag = null;
-            if (txt.Tag == null)
+            ComboBox cmb = sender as ComboBox;
+            cmb.Tag = null;
+            if (cmb.Tag == null)
             {
-                txt.BackColor = Color.FloralWhite;
+                cmb.BackColor = Color.FloralWhite;
             }
             else
             {
-                txt.BackColor = Color.FromArgb(255, 255, 192);
+                cmb.BackColor = Color.FromArgb(255, 255, 192);
             }
 
 
@@ -346,8 +346,8 @@ namespace DorvaDor
 
         private void cmb_type_Enter(object sender, EventArgs e)
         {
-            ComboBox txt = sender as ComboBox;
-            txt.BackColor = Color.FromArgb(192, 192, 255);
+            ComboBox cmb = sender as ComboBox;
+            cmb.BackColor = Color.FromArgb(192, 192, 255);
         }
         private void frmVehicleRegistration_KeyDown(object sender, KeyEventArgs e)
         {
@@ -367,22 +367,22 @@ namespace DorvaDor
 
         private void btn_browse1_Click(object sender, EventArgs e)
         {
-            Button btnhome = sender as Button;
+            Button btn = sender as Button;
             OpenFileDialog fdlg = new OpenFileDialog();
             fdlg.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.png) | *.jpg; *.jpeg; *.jpe; *.jfif; *.png";
             if (System.Windows.Forms.DialogResult.OK == fdlg.ShowDialog())
             {
-                if (btnhome.Name == "btn_browse1")
+                if (btn.Name == "btn_browse1")
                 {
                     img_1.ImageLocation = fdlg.FileName;
                     img_1.Tag = fdlg.SafeFileName.ToString();
                 }
-                else if (btnhome.Name == "btn_browse2")
+                else if (btn.Name == "btn_browse2")
                 {
                     img_2.ImageLocation = fdlg.FileName;
                     img_2.Tag = fdlg.SafeFileName.ToString();
                 }
-                else if (btnhome.Name == "btn_browse3")
+                else if (btn.Name == "btn_browse3")
                 {
                     img_3.ImageLocation = fdlg.FileName;
                     img_3.Tag = fdlg.SafeFileName.ToString();

@@ -1,6 +1,6 @@
 /* Part of the weighbridge scale stand-in. Loaded with LD_PRELOAD into the program, it answers the
  * modem-control ioctls that a pseudo-terminal refuses (Mono's SerialPort sets RTS on opening), so
- * that the pty of scale.sh can be opened as the scale's serial port. Every other call, and every
+ * that the pty of scale.py can be opened as the scale's serial port. Every other call, and every
  * call that the real ioctl answers, goes on unchanged. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
